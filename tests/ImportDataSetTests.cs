@@ -1,0 +1,124 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using BRIDATOR.Talrevio.Datasets;
+using Xunit;
+using Table = BRIDATOR.Talrevio.Datasets.ImportDataSet.ImportTemplateDataTable;
+using Row = BRIDATOR.Talrevio.Datasets.ImportDataSet.ImportTemplateRow;
+
+public class ImportDataSetTests
+{
+    static readonly DateTime When = new DateTime(2024, 5, 6, 7, 8, 9);
+
+    static ParameterInfo[] AddParameters() =>
+        typeof(Table).GetMethods().Single(m => m.Name == "AddImportTemplateRow" && m.GetParameters().Length > 1).GetParameters();
+
+    // Calls the 66-parameter AddImportTemplateRow with one value per parameter type.
+    static Row Add(Table table, Guid id)
+    {
+        object Value(Type t) =>
+            t == typeof(Guid) ? id : t == typeof(string) ? "text" : t == typeof(int) ? 7 :
+            t == typeof(DateTime) ? When : t == typeof(bool) ? true : (object)12.5m;
+        try
+        {
+            return (Row)typeof(Table).GetMethod("AddImportTemplateRow", AddParameters().Select(p => p.ParameterType).ToArray())!
+                .Invoke(table, AddParameters().Select(p => Value(p.ParameterType)).ToArray())!;
+        }
+        catch (TargetInvocationException e) { throw e.InnerException!; }
+    }
+
+    [Fact]
+    public void NewDataSetHoldsItsImportTemplateTable()
+    {
+        var ds = new ImportDataSet();
+        Assert.Same(ds.Tables["ImportTemplate"], ds.ImportTemplate);
+        Assert.Equal("ImportDataSet", ds.DataSetName);
+        Assert.Equal("http://tempuri.org/ImportDataSet.xsd", ds.Namespace);
+    }
+
+    [Fact]
+    public void AddWithAllValuesAndAddOfATypedRowAreFoundByTheirKey()
+    {
+        var table = new ImportDataSet().ImportTemplate;
+        Guid id = Guid.NewGuid(), other = Guid.NewGuid();
+        Row added = Add(table, id);
+        Assert.Equal(new object[] { id, "text", 7, "text", 7, When }, added.ItemArray.Take(6));
+        Assert.Equal(12.5m, added["InvoiceMaxValueBase"]);
+        Assert.Equal(true, added["InvoiceMatchUntrackedInvoicesOnDesktop"]);
+
+        var row = (Row)table.NewRow();
+        row["ImportTemplateID"] = other;
+        row["Name"] = "second";
+        table.AddImportTemplateRow(row);
+
+        Assert.Same(added, table.FindByImportTemplateID(id));
+        Assert.Equal("second", table.FindByImportTemplateID(other)["Name"]);
+        Assert.Null(table.FindByImportTemplateID(Guid.NewGuid()));
+    }
+
+    [Fact]
+    public void DeletingARowRaisesDeletingAndDeletedWithTheTypedRow()
+    {
+        var table = new ImportDataSet().ImportTemplate;
+        Row row = Add(table, Guid.NewGuid());
+        var seen = new System.Collections.Generic.List<(string, Row, DataRowAction)>();
+        table.ImportTemplateRowDeleting += (s, e) => seen.Add(("Deleting", e.Row, e.Action));
+        table.ImportTemplateRowDeleted += (s, e) => seen.Add(("Deleted", e.Row, e.Action));
+        row.Delete();
+        Assert.Equal(new[] { ("Deleting", row, DataRowAction.Delete), ("Deleted", row, DataRowAction.Delete) }, seen);
+    }
+
+    [Fact]
+    public void CloneIsATypedTableWithItsOwnColumnsBound()
+    {
+        var table = new ImportDataSet().ImportTemplate;
+        Add(table, Guid.NewGuid());
+        var clone = Assert.IsType<Table>(table.Clone());
+        var fields = typeof(Table).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+            .Where(f => f.FieldType == typeof(DataColumn)).ToList();
+        Assert.Equal(66, fields.Count);
+        foreach (var f in fields)
+            Assert.Same(clone.Columns[f.Name.Substring("column".Length)], f.GetValue(clone));
+        Guid id = Guid.NewGuid();
+        Assert.Same(Add(clone, id), clone.FindByImportTemplateID(id));
+        Assert.Single(clone.Rows);
+    }
+
+    [Fact]
+    public void WriteXmlWithSchemaReadsBackIntoANewDataSet()
+    {
+        var ds = new ImportDataSet();
+        Guid id = Guid.NewGuid();
+        Row row = Add(ds.ImportTemplate, id);
+        var stream = new MemoryStream();
+        ds.WriteXml(stream, XmlWriteMode.WriteSchema);
+        stream.Position = 0;
+        var back = new ImportDataSet();
+        back.ReadXml(stream);
+        Assert.Single(back.ImportTemplate.Rows);
+        Assert.Equal(row.ItemArray, back.ImportTemplate.FindByImportTemplateID(id).ItemArray);
+    }
+
+    [Fact]
+    public void ASecondTemplateWithTheSameIdThrows()
+    {
+        var table = new ImportDataSet().ImportTemplate;
+        Guid id = Guid.NewGuid();
+        Add(table, id);
+        Assert.Throws<ConstraintException>(() => Add(table, id));
+        Assert.Single(table.Rows);
+    }
+
+    [Fact]
+    public void ColumnsFollowTheAddMethodAndRejectValuesOfAnotherType()
+    {
+        var table = new ImportDataSet().ImportTemplate;
+        Assert.Equal(AddParameters().Select(p => (p.Name, p.ParameterType)),
+            table.Columns.Cast<DataColumn>().Select(c => (c.ColumnName, c.DataType)));
+        Row row = Add(table, Guid.NewGuid());
+        Assert.Throws<ArgumentException>(() => row["EntityType"] = "not a number");
+        Assert.Equal(7, row["EntityType"]);
+    }
+}
