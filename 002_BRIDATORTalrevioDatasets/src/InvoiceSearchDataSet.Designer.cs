@@ -7,10 +7,234 @@ namespace BRIDATOR.Talrevio.Datasets {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class InvoiceSearchDataSet : global::System.Data.DataSet {
+        
+        private InvoiceTrackingDataTable tableInvoiceTracking;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        public InvoiceSearchDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        public InvoiceTrackingDataTable InvoiceTracking {
+            get {
+                return this.tableInvoiceTracking;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "InvoiceSearchDataSet";
+            this.Namespace = "http://tempuri.org/InvoiceSearchDataSet.xsd";
+            this.tableInvoiceTracking = new InvoiceTrackingDataTable();
+            base.Tables.Add(this.tableInvoiceTracking);
+        }
+        
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        public delegate void InvoiceTrackingRowChangeEventHandler(object sender, InvoiceTrackingRowChangeEvent e);
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class InvoiceTrackingDataTable : global::System.Data.TypedTableBase<InvoiceTrackingRow> {
+            
+            private global::System.Data.DataColumn columnInvoiceClientID;
+            
+            private global::System.Data.DataColumn columnInvoiceNumber;
+            
+            private global::System.Data.DataColumn columnAmendNumber;
+            
+            private global::System.Data.DataColumn columnPAPSCode;
+            
+            private global::System.Data.DataColumn columnCBPAcceptedTime;
+            
+            private global::System.Data.DataColumn columnEntryNumber;
+            
+            private global::System.Data.DataColumn columnPNConfirmationNumber;
+            
+            private global::System.Data.DataColumn columnArrivalTime;
+            
+            private global::System.Data.DataColumn columnFDAMayProceed;
+            
+            private global::System.Data.DataColumn columnInvoiceID;
+            
+            private global::System.Data.DataColumn columnInvoiceStatusID;
+            
+            private global::System.Data.DataColumn columnIsAllianceInvoice;
+            
+            private global::System.Data.DataColumn columnInvoiceDate;
+            
+            private global::System.Data.DataColumn columnIsFinalAmend;
+            
+            private global::System.Data.DataColumn columnStatementDate;
+            
+            private global::System.Data.DataColumn columnInvoiceFamilyID;
+            
+            private global::System.Data.DataColumn columnBillingCode;
+            
+            private global::System.Data.DataColumn columnIsFDA;
+            
+            private global::System.Data.DataColumn columnIsAPHIS;
+            
+            private global::System.Data.DataColumn columnPNConfirmationTime;
+            
+            private global::System.Data.DataColumn columnExportDate;
+            
+            private global::System.Data.DataColumn columnManifestHoldTime;
+            
+            private global::System.Data.DataColumn columnFDAConcernType;
+            
+            private global::System.Data.DataColumn columnFDAConcernTime;
+            
+            private global::System.Data.DataColumn columnFSISArrival;
+            
+            private global::System.Data.DataColumn columnBondArrivalTime;
+            
+            private global::System.Data.DataColumn columnBondExportTime;
+            
+            private global::System.Data.DataColumn columnCustomsCountryCode;
+            
+            private global::System.Data.DataColumn columnImportDate;
+            
+            private global::System.Data.DataColumn columnContactUserID;
+            
+            private global::System.Data.DataColumn columnArrivalNoticeOn;
+            
+            private global::System.Data.DataColumn columnDateOfCrossing;
+            
+            private global::System.Data.DataColumn columnNoNAFTA;
+            
+            private global::System.Data.DataColumn columnNoPortPermit;
+            
+            private global::System.Data.DataColumn columnSelectivityPerformed;
+            
+            private global::System.Data.DataColumn columnCreateISF;
+            
+            private global::System.Data.DataColumn columnCarrierReleasedOn;
+            
+            private global::System.Data.DataColumn columnISFConfirmation;
+            
+            private global::System.Data.DataColumn columnPONumber;
+            
+            private global::System.Data.DataColumn columnAESITN;
+            
+            private global::System.Data.DataColumn columnInvoiceType;
+            
+            private global::System.Data.DataColumn columnFDANotificationEmail;
+            
+            private global::System.Data.DataColumn columnPreSettlerClientIDs;
+            
+            private global::System.Data.DataColumn columnIORClientID;
+            
+            private global::System.Data.DataColumn columnSource;
+            
+            private global::System.Data.DataColumn columnCreatedByClientID;
+            
+            private global::System.Data.DataColumn columnReferenceNumber;
+            
+            private global::System.Data.DataColumn columnSettlerClientIDs;
+            
+            private global::System.Data.DataColumn columnIsReconAmend;
+            
+            private global::System.Data.DataColumn columnABIDept;
+            
+            private global::System.Data.DataColumn columnABIFileNumber;
+            
+            private global::System.Data.DataColumn columnPortOfEntryID;
+            
+            private global::System.Data.DataColumn columnInvoiceModeOfTransportID;
+            
+            private global::System.Data.DataColumn columnPortOfCrossingID;
+            
+            private global::System.Data.DataColumn columnManufacturerID;
+            
+            private global::System.Data.DataColumn columnBondNumber;
+            
+            private global::System.Data.DataColumn columnBillToPartyID;
+            
+            private global::System.Data.DataColumn columnFDAContactUserID;
+            
+            private global::System.Data.DataColumn columnCFIASentOn;
+            
+            private global::System.Data.DataColumn columnCFIAApprovedOn;
+            
+            private global::System.Data.DataColumn columnSendACopySentOn;
+            
+            private global::System.Data.DataColumn columnBrokerage;
+            
+            private global::System.Data.DataColumn columnBrokerageIncluded;
+            
+            private global::System.Data.DataColumn columnOriginalCreatedByAdmin;
+            
+            private global::System.Data.DataColumn columnCancelPAPS;
+            
+            private global::System.Data.DataColumn columnCERSNumber;
+            
+            private global::System.Data.DataColumn columnCreatedBy;
+            
+            private global::System.Data.DataColumn columnCreatedOn;
+            
+            private global::System.Data.DataColumn columnModifiedBy;
+            
+            private global::System.Data.DataColumn columnModifiedOn;
+            
+            private global::System.Data.DataColumn columnIsFDAPN;
+            
+            private global::System.Data.DataColumn columnBondSurety;
+            
+            private global::System.Data.DataColumn columnDocsRequiredStatus;
+            
+            private global::System.Data.DataColumn columnReconciliationRequired;
+            
+            private global::System.Data.DataColumn columnFormalEntry;
+            
+            private global::System.Data.DataColumn columnPortOfExitID;
+            
+            private global::System.Data.DataColumn columnPGAStatus;
+            
+            private global::System.Data.DataColumn columnInvoiceState;
+            
+            private global::System.Data.DataColumn columnIsQuota;
+            
+            private global::System.Data.DataColumn columnForceNewEntry;
+            
+            private global::System.Data.DataColumn columnPriorNoticeNumber;
+            
+            private global::System.Data.DataColumn columnSendMethod;
+            
+            private global::System.Data.DataColumn columnFDAStatus;
+            
+            private global::System.Data.DataColumn columnMeatAGRNumber;
+            
+            private global::System.Data.DataColumn columnInvoiceIORCode;
+            
+            private global::System.Data.DataColumn columnAESNumber;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+            public InvoiceTrackingDataTable() {
+                this.TableName = "InvoiceTracking";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+            public event InvoiceTrackingRowChangeEventHandler InvoiceTrackingRowChanging;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+            public event InvoiceTrackingRowChangeEventHandler InvoiceTrackingRowChanged;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+            public event InvoiceTrackingRowChangeEventHandler InvoiceTrackingRowDeleting;
+            
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+            public event InvoiceTrackingRowChangeEventHandler InvoiceTrackingRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
@@ -410,6 +634,52 @@ namespace BRIDATOR.Talrevio.Datasets {
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
             public void RemoveInvoiceTrackingRow(InvoiceTrackingRow row) {
                 this.Rows.Remove(row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class InvoiceTrackingRow : global::System.Data.DataRow {
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+            internal InvoiceTrackingRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        public class InvoiceTrackingRowChangeEvent : global::System.EventArgs {
+            
+            private InvoiceTrackingRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+            public InvoiceTrackingRowChangeEvent(InvoiceTrackingRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+            public InvoiceTrackingRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
             }
         }
     }
