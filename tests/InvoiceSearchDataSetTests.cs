@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using BRIDATOR.Talrevio.Datasets;
+using Xunit;
+
+public class InvoiceSearchDataSetTests
+{
+    // Fills every column that InitClass makes required, so a row can be added.
+    static InvoiceSearchDataSet.InvoiceTrackingRow NewFilledRow(InvoiceSearchDataSet.InvoiceTrackingDataTable table, Guid id)
+    {
+        var row = table.NewInvoiceTrackingRow();
+        foreach (DataColumn c in table.Columns)
+        {
+            if (c.AllowDBNull) continue;
+            row[c] = c.DataType == typeof(int) ? 1
+                : c.DataType == typeof(bool) ? true
+                : c.DataType == typeof(Guid) ? Guid.NewGuid()
+                : c.DataType == typeof(DateTime) ? new DateTime(2024, 5, 6, 7, 8, 9)
+                : (object)"CA";
+        }
+        row["InvoiceID"] = id;
+        return row;
+    }
+
+    [Fact]
+    public void NewDataSetHasTheInvoiceTrackingTableAsInitClassBuildsIt()
+    {
+        var ds = new InvoiceSearchDataSet();
+        Assert.Equal("InvoiceSearchDataSet", ds.DataSetName);
+        Assert.Equal("http://tempuri.org/InvoiceSearchDataSet.xsd", ds.Namespace);
+        var t = ds.InvoiceTracking;
+        Assert.Same(t, ds.Tables["InvoiceTracking"]);
+        Assert.Equal(86, t.Columns.Count);
+        Assert.Equal("InvoiceClientID", t.Columns[0].ColumnName);
+        Assert.Equal("AESNumber", t.Columns[85].ColumnName);
+        Assert.Equal(typeof(Guid), t.Columns["InvoiceID"].DataType);
+        Assert.Equal(typeof(decimal), t.Columns["Brokerage"].DataType);
+        Assert.Equal(typeof(DateTime), t.Columns["CreatedOn"].DataType);
+        Assert.Equal(new[] { t.Columns["InvoiceID"] }, t.PrimaryKey);
+        Assert.Equal(22, t.Columns["InvoiceNumber"].MaxLength);
+        Assert.Equal(31, t.Columns.Cast<DataColumn>().Count(c => !c.AllowDBNull));
+    }
+
+    [Fact]
+    public void RowIsAddedFoundByInvoiceIdAndRemoved()
+    {
+        var t = new InvoiceSearchDataSet().InvoiceTracking;
+        var id = Guid.NewGuid();
+        var row = NewFilledRow(t, id);
+        row["InvoiceNumber"] = "INV-1";
+        t.Rows.Add(row);
+        var found = Assert.IsType<InvoiceSearchDataSet.InvoiceTrackingRow>(t.Rows.Find(id));
+        Assert.Same(row, found);
+        Assert.Equal("INV-1", found["InvoiceNumber"]);
+        Assert.Same(row, Assert.Single(t));
+        t.RemoveInvoiceTrackingRow(row);
+        Assert.Null(t.Rows.Find(id));
+        Assert.Empty(t.Rows);
+    }
+
+    [Fact]
+    public void TypedEventsCarryTheTypedRowAndTheAction()
+    {
+        var t = new InvoiceSearchDataSet().InvoiceTracking;
+        var seen = new List<(string, InvoiceSearchDataSet.InvoiceTrackingRow, DataRowAction)>();
+        t.InvoiceTrackingRowChanging += (s, e) => seen.Add(("Changing", e.Row, e.Action));
+        t.InvoiceTrackingRowChanged += (s, e) => seen.Add(("Changed", e.Row, e.Action));
+        t.InvoiceTrackingRowDeleting += (s, e) => seen.Add(("Deleting", e.Row, e.Action));
+        t.InvoiceTrackingRowDeleted += (s, e) => seen.Add(("Deleted", e.Row, e.Action));
+        var row = NewFilledRow(t, Guid.NewGuid());
+        t.Rows.Add(row);
+        row.AcceptChanges();
+        seen.Clear();
+        row["PONumber"] = "PO-7";
+        row.Delete();
+        Assert.Equal(new[] {
+            ("Changing", row, DataRowAction.Change), ("Changed", row, DataRowAction.Change),
+            ("Deleting", row, DataRowAction.Delete), ("Deleted", row, DataRowAction.Delete) }, seen);
+    }
+
+    [Fact]
+    public void CloneIsATypedTableWithItsOwnColumnsBound()
+    {
+        var t = new InvoiceSearchDataSet().InvoiceTracking;
+        var clone = Assert.IsType<InvoiceSearchDataSet.InvoiceTrackingDataTable>(t.Clone());
+        Assert.Equal(86, clone.Columns.Count);
+        var fields = typeof(InvoiceSearchDataSet.InvoiceTrackingDataTable)
+            .GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+            .Where(f => f.FieldType == typeof(DataColumn)).ToList();
+        Assert.Equal(86, fields.Count);
+        Assert.All(fields, f => Assert.Same(clone.Columns[f.Name.Substring("column".Length)], f.GetValue(clone)));
+        var id = Guid.NewGuid();
+        clone.Rows.Add(NewFilledRow(clone, id));
+        Assert.IsType<InvoiceSearchDataSet.InvoiceTrackingRow>(clone.Rows.Find(id));
+        Assert.Empty(t.Rows);
+    }
+
+    [Fact]
+    public void XmlWithSchemaReadsBackIntoANewDataSet()
+    {
+        var ds = new InvoiceSearchDataSet();
+        var id = Guid.NewGuid();
+        var row = NewFilledRow(ds.InvoiceTracking, id);
+        row["InvoiceNumber"] = "INV-42";
+        row["Brokerage"] = 12.5m;
+        ds.InvoiceTracking.Rows.Add(row);
+        var sw = new StringWriter();
+        ds.WriteXml(sw, XmlWriteMode.WriteSchema);
+
+        var back = new InvoiceSearchDataSet();
+        back.ReadXml(new StringReader(sw.ToString()));
+        var got = Assert.IsType<InvoiceSearchDataSet.InvoiceTrackingRow>(Assert.Single(back.InvoiceTracking.Rows));
+        Assert.Equal(id, got["InvoiceID"]);
+        Assert.Equal("INV-42", got["InvoiceNumber"]);
+        Assert.Equal(12.5m, got["Brokerage"]);
+        Assert.Equal("CA", got["CustomsCountryCode"]);
+        Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9), got["CreatedOn"]);
+        Assert.Equal(row["InvoiceFamilyID"], got["InvoiceFamilyID"]);
+        Assert.Equal(DBNull.Value, got["PONumber"]);
+    }
+
+    [Fact]
+    public void RulesRejectDuplicateIdMissingCountryCodeAndLongInvoiceNumber()
+    {
+        var t = new InvoiceSearchDataSet().InvoiceTracking;
+        var id = Guid.NewGuid();
+        t.Rows.Add(NewFilledRow(t, id));
+        Assert.Throws<ConstraintException>(() => t.Rows.Add(NewFilledRow(t, id)));
+
+        var noCode = NewFilledRow(t, Guid.NewGuid());
+        noCode["CustomsCountryCode"] = DBNull.Value;
+        Assert.Throws<NoNullAllowedException>(() => t.Rows.Add(noCode));
+
+        var row = Assert.Single(t);
+        row["InvoiceNumber"] = new string('N', 22);
+        Assert.Throws<ArgumentException>(() => row["InvoiceNumber"] = new string('N', 23));
+        Assert.Equal(new string('N', 22), row["InvoiceNumber"]);
+    }
+}
