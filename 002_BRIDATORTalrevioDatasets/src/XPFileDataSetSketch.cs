@@ -10,8 +10,113 @@ namespace BRIDATOR.Talrevio.Datasets
 {
     public partial class XPFileDataSet : DataSet
     {
+        private XPFileDataTable tableXPFile;
+        private XPFileUSDataTable tableXPFileUS;
+        private XPFileDISSendDataTable tableXPFileDISSend;
+
+        [DebuggerNonUserCode()]
+        public XPFileDataSet()
+        {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [DebuggerNonUserCode()]
+        public XPFileDataTable XPFile { get { return this.tableXPFile; } }
+        [DebuggerNonUserCode()]
+        public XPFileUSDataTable XPFileUS { get { return this.tableXPFileUS; } }
+        [DebuggerNonUserCode()]
+        public XPFileDISSendDataTable XPFileDISSend { get { return this.tableXPFileDISSend; } }
+
+        [DebuggerNonUserCode()]
+        private void InitClass()
+        {
+            this.DataSetName = "XPFileDataSet";
+            this.Namespace = "http://tempuri.org/XPFileDataSet.xsd";
+            this.tableXPFile = new XPFileDataTable();
+            base.Tables.Add(this.tableXPFile);
+            this.tableXPFileUS = new XPFileUSDataTable();
+            base.Tables.Add(this.tableXPFileUS);
+            this.tableXPFileDISSend = new XPFileDISSendDataTable();
+            base.Tables.Add(this.tableXPFileDISSend);
+            this.Relations.Add(new DataRelation("FK_XPFileUS_XPFile", new DataColumn[] {
+                            this.tableXPFile.Columns["XPFileID"]}, new DataColumn[] {
+                            this.tableXPFileUS.Columns["XPFileID"]}, false));
+            this.Relations.Add(new DataRelation("FK_XPFileDISSend_XPFile", new DataColumn[] {
+                            this.tableXPFile.Columns["XPFileID"]}, new DataColumn[] {
+                            this.tableXPFileDISSend.XPFileIDColumn}, false));
+        }
+
+        [DebuggerNonUserCode()]
+        protected override System.Xml.Schema.XmlSchema GetSchemaSerializable()
+        {
+            System.IO.MemoryStream stream = new System.IO.MemoryStream();
+            this.WriteXmlSchema(new System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return System.Xml.Schema.XmlSchema.Read(new System.Xml.XmlTextReader(stream), null);
+        }
+
+        public partial class XPFileDataTable : TypedTableBase<XPFileRow>
+        {
+            private DataColumn columnXPFileID;
+
+            [DebuggerNonUserCode()]
+            public XPFileDataTable()
+            {
+                this.TableName = "XPFile";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnXPFileID = new DataColumn("XPFileID", typeof(System.Guid), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXPFileID);
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                this.columnXPFileID}, true));
+                this.columnXPFileID.AllowDBNull = false;
+                this.columnXPFileID.Unique = true;
+            }
+
+            [DebuggerNonUserCode()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new XPFileRow(builder); }
+        }
+
         public partial class XPFileUSDataTable : TypedTableBase<XPFileUSRow>
         {
+            private DataColumn columnXPFileID;
+            private DataColumn columnIssuerLocationType;
+            private DataColumn columnIssuerLocation;
+            private DataColumn columnIssuerLocationDesc;
+            private DataColumn columnQuantity;
+            private DataColumn columnUOM;
+            private DataColumn columnTransactionType;
+            private DataColumn columnDateType;
+            private DataColumn columnDate;
+            private DataColumn columnIssuer;
+            private DataColumn columnNumber;
+            private DataColumn columnLPCOPartyID;
+            private DataColumn columnLPCOPartyIDName;
+            private DataColumn columnFinalHandlerID;
+            private DataColumn columnCertIssuerID;
+            private DataColumn columnFinalHandlerCertifierID;
+            private DataColumn columnFinalHandlerIDName;
+            private DataColumn columnCertIssuerIDName;
+            private DataColumn columnFinalHandlerCertifierIDName;
+            private DataColumn columnLPCOType;
+
+            [DebuggerNonUserCode()]
+            public XPFileUSDataTable()
+            {
+                this.TableName = "XPFileUS";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
             [DebuggerNonUserCode()]
             public DataColumn TransactionTypeColumn { get { return this.columnTransactionType; } }
             [DebuggerNonUserCode()]
@@ -523,6 +628,223 @@ namespace BRIDATOR.Talrevio.Datasets
                 // DataTable.
                 return new XPFileDISSendDataTable();
             }
+
+            [DebuggerNonUserCode()]
+            internal void InitVars()
+            {
+                this.columnXPFileID = base.Columns["XPFileID"];
+                this.columnEntryNumber = base.Columns["EntryNumber"];
+                this.columnCreatedOn = base.Columns["CreatedOn"];
+                this.columnSentOn = base.Columns["SentOn"];
+                this.columnStatus = base.Columns["Status"];
+                this.columnXPFileDISSendID = base.Columns["XPFileDISSendID"];
+                this.columnPort = base.Columns["Port"];
+                this.columnSentBy = base.Columns["SentBy"];
+                this.columnError = base.Columns["Error"];
+            }
+
+            [DebuggerNonUserCode()]
+            private void InitClass()
+            {
+                this.columnXPFileID = new DataColumn("XPFileID", typeof(System.Guid), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXPFileID);
+                this.columnEntryNumber = new DataColumn("EntryNumber", typeof(long), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnEntryNumber);
+                this.columnCreatedOn = new DataColumn("CreatedOn", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCreatedOn);
+                this.columnSentOn = new DataColumn("SentOn", typeof(System.DateTime), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSentOn);
+                this.columnStatus = new DataColumn("Status", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnStatus);
+                this.columnXPFileDISSendID = new DataColumn("XPFileDISSendID", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXPFileDISSendID);
+                this.columnPort = new DataColumn("Port", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnPort);
+                this.columnSentBy = new DataColumn("SentBy", typeof(int), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSentBy);
+                this.columnError = new DataColumn("Error", typeof(string), null, System.Data.MappingType.Element);
+                base.Columns.Add(this.columnError);
+                this.Constraints.Add(new UniqueConstraint("Constraint1", new DataColumn[] {
+                                this.columnXPFileDISSendID}, true));
+                this.columnXPFileDISSendID.AutoIncrement = true;
+                this.columnXPFileDISSendID.AutoIncrementSeed = -1;
+                this.columnXPFileDISSendID.AutoIncrementStep = -1;
+                this.columnXPFileDISSendID.AllowDBNull = false;
+                this.columnXPFileDISSendID.ReadOnly = true;
+                this.columnXPFileDISSendID.Unique = true;
+            }
+
+            [DebuggerNonUserCode()]
+            protected override DataRow NewRowFromBuilder(DataRowBuilder builder) { return new XPFileDISSendRow(builder); }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanged(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanged(e);
+                if ((this.XPFileDISSendRowChanged != null))
+                {
+                    this.XPFileDISSendRowChanged(this, new XPFileDISSendRowChangeEvent(((XPFileDISSendRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowChanging(DataRowChangeEventArgs e)
+            {
+                base.OnRowChanging(e);
+                if ((this.XPFileDISSendRowChanging != null))
+                {
+                    this.XPFileDISSendRowChanging(this, new XPFileDISSendRowChangeEvent(((XPFileDISSendRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleted(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleted(e);
+                if ((this.XPFileDISSendRowDeleted != null))
+                {
+                    this.XPFileDISSendRowDeleted(this, new XPFileDISSendRowChangeEvent(((XPFileDISSendRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            protected override void OnRowDeleting(DataRowChangeEventArgs e)
+            {
+                base.OnRowDeleting(e);
+                if ((this.XPFileDISSendRowDeleting != null))
+                {
+                    this.XPFileDISSendRowDeleting(this, new XPFileDISSendRowChangeEvent(((XPFileDISSendRow)(e.Row)), e.Action));
+                }
+            }
+
+            [DebuggerNonUserCode()]
+            public static System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(System.Xml.Schema.XmlSchemaSet xs)
+            {
+                System.Xml.Schema.XmlSchemaComplexType type = new System.Xml.Schema.XmlSchemaComplexType();
+                System.Xml.Schema.XmlSchemaSequence sequence = new System.Xml.Schema.XmlSchemaSequence();
+                XPFileDataSet ds = new XPFileDataSet();
+                System.Xml.Schema.XmlSchemaAny any1 = new System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                System.Xml.Schema.XmlSchemaAny any2 = new System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                System.Xml.Schema.XmlSchemaAttribute attribute1 = new System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                System.Xml.Schema.XmlSchemaAttribute attribute2 = new System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "XPFileDISSendDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace))
+                {
+                    System.IO.MemoryStream s1 = new System.IO.MemoryStream();
+                    System.IO.MemoryStream s2 = new System.IO.MemoryStream();
+                    try
+                    {
+                        dsSchema.Write(s1);
+                        System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator();
+                        while (schemas.MoveNext())
+                        {
+                            System.Xml.Schema.XmlSchema current = ((System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            current.Write(s2);
+                            if ((s1.Length == s2.Length))
+                            {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length)
+                                            && (s1.ReadByte() == s2.ReadByte())); )
+                                {
+                                }
+                                if ((s1.Position == s1.Length))
+                                {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        if ((s1 != null))
+                        {
+                            s1.Close();
+                        }
+                        if ((s2 != null))
+                        {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
+        }
+
+        public partial class XPFileRow : DataRow
+        {
+            [DebuggerNonUserCode()]
+            internal XPFileRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class XPFileUSRow : DataRow
+        {
+            [DebuggerNonUserCode()]
+            internal XPFileUSRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public partial class XPFileDISSendRow : DataRow
+        {
+            [DebuggerNonUserCode()]
+            internal XPFileDISSendRow(DataRowBuilder rb) : base(rb) { }
+        }
+
+        public delegate void XPFileUSRowChangeEventHandler(object sender, XPFileUSRowChangeEvent e);
+
+        public delegate void XPFileDISSendRowChangeEventHandler(object sender, XPFileDISSendRowChangeEvent e);
+
+        public class XPFileUSRowChangeEvent : EventArgs
+        {
+            private XPFileUSRow eventRow;
+            private DataRowAction eventAction;
+
+            [DebuggerNonUserCode()]
+            public XPFileUSRowChangeEvent(XPFileUSRow row, DataRowAction action)
+            {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [DebuggerNonUserCode()]
+            public XPFileUSRow Row { get { return this.eventRow; } }
+            [DebuggerNonUserCode()]
+            public DataRowAction Action { get { return this.eventAction; } }
+        }
+
+        public class XPFileDISSendRowChangeEvent : EventArgs
+        {
+            private XPFileDISSendRow eventRow;
+            private DataRowAction eventAction;
+
+            [DebuggerNonUserCode()]
+            public XPFileDISSendRowChangeEvent(XPFileDISSendRow row, DataRowAction action)
+            {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+
+            [DebuggerNonUserCode()]
+            public XPFileDISSendRow Row { get { return this.eventRow; } }
+            [DebuggerNonUserCode()]
+            public DataRowAction Action { get { return this.eventAction; } }
         }
     }
 }
