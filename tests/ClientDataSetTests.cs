@@ -132,6 +132,13 @@ public class ClientDataSetTests
         xs.Serialize(text, ds);
         var back = Assert.IsType<ClientDataSet>(xs.Deserialize(new StringReader(text.ToString())));
         AssertSameRows(ds, back);
+        // The schema providers add the DataSet's schema to a set once, however often asked.
+        var set = new System.Xml.Schema.XmlSchemaSet();
+        ClientDataSet.GetTypedDataSetSchema(set);
+        ClientDataSet.GetTypedDataSetSchema(set);
+        ClientDataSet.ClientPartyDataTable.GetTypedTableSchema(set);
+        var schema = Assert.Single(set.Schemas().Cast<System.Xml.Schema.XmlSchema>());
+        Assert.Equal("http://tempuri.org/ClientDataSet.xsd", schema.TargetNamespace);
     }
 
     [Fact]
