@@ -2,25 +2,13 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Xml.Serialization;
 using BRIDATOR.Talrevio.Datasets;
 using Xunit;
+using static DataSetTestHelpers;
 
 public class ClientDataSetTests
 {
-    // Gives each required column (not auto-numbered) a value of its type that fits its cap.
-    static T Fill<T>(T row) where T : DataRow
-    {
-        foreach (DataColumn c in row.Table.Columns)
-            if (!c.AllowDBNull && !c.AutoIncrement)
-                row[c] = c.DataType == typeof(string) ? "x"
-                    : c.DataType == typeof(Guid) ? Guid.NewGuid()
-                    : c.DataType == typeof(DateTime) ? new DateTime(2024, 5, 6)
-                    : Convert.ChangeType(1, c.DataType);
-        return row;
-    }
-
     static ClientDataSet Filled()
     {
         var ds = new ClientDataSet();
@@ -101,15 +89,7 @@ public class ClientDataSetTests
     {
         var ds = new ClientDataSet();
         foreach (DataTable t in ds.Tables)
-        {
-            var clone = t.Clone();
-            Assert.IsType(t.GetType(), clone);
-            foreach (DataColumn c in clone.Columns)
-            {
-                var field = t.GetType().GetField("column" + c.ColumnName, BindingFlags.NonPublic | BindingFlags.Instance);
-                Assert.Same(c, field!.GetValue(clone));
-            }
-        }
+            AssertColumnFieldsBound(t, t.Clone());
     }
 
     [Fact]

@@ -5,29 +5,13 @@ using System.Linq;
 using System.Reflection;
 using BRIDATOR.Talrevio.Datasets;
 using Xunit;
+using static DataSetTestHelpers;
 using Table = BRIDATOR.Talrevio.Datasets.ImportDataSet.ImportTemplateDataTable;
 using Row = BRIDATOR.Talrevio.Datasets.ImportDataSet.ImportTemplateRow;
 
 public class ImportDataSetTests
 {
-    static readonly DateTime When = new DateTime(2024, 5, 6, 7, 8, 9);
-
-    static ParameterInfo[] AddParameters() =>
-        typeof(Table).GetMethods().Single(m => m.Name == "AddImportTemplateRow" && m.GetParameters().Length > 1).GetParameters();
-
-    // Calls the 66-parameter AddImportTemplateRow with one value per parameter type.
-    static Row Add(Table table, Guid id)
-    {
-        object Value(Type t) =>
-            t == typeof(Guid) ? id : t == typeof(string) ? "text" : t == typeof(int) ? 7 :
-            t == typeof(DateTime) ? When : t == typeof(bool) ? true : (object)12.5m;
-        try
-        {
-            return (Row)typeof(Table).GetMethod("AddImportTemplateRow", AddParameters().Select(p => p.ParameterType).ToArray())!
-                .Invoke(table, AddParameters().Select(p => Value(p.ParameterType)).ToArray())!;
-        }
-        catch (TargetInvocationException e) { throw e.InnerException!; }
-    }
+    static Row Add(Table table, Guid id) => CallAdd<Row>(table, "AddImportTemplateRow", null, ("ImportTemplateID", id));
 
     [Fact]
     public void NewDataSetHoldsItsImportTemplateTable()
@@ -44,8 +28,8 @@ public class ImportDataSetTests
         var table = new ImportDataSet().ImportTemplate;
         Guid id = Guid.NewGuid(), other = Guid.NewGuid();
         Row added = Add(table, id);
-        Assert.Equal(new object[] { id, "text", 7, "text", 7, When }, added.ItemArray.Take(6));
-        Assert.Equal(12.5m, added["InvoiceMaxValueBase"]);
+        Assert.Equal(new object[] { id, "X", 7, "X", 7, Day }, added.ItemArray.Take(6));
+        Assert.Equal(2.5m, added["InvoiceMaxValueBase"]);
         Assert.Equal(true, added["InvoiceMatchUntrackedInvoicesOnDesktop"]);
 
         var row = (Row)table.NewRow();
@@ -76,11 +60,7 @@ public class ImportDataSetTests
         var table = new ImportDataSet().ImportTemplate;
         Add(table, Guid.NewGuid());
         var clone = Assert.IsType<Table>(table.Clone());
-        var fields = typeof(Table).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-            .Where(f => f.FieldType == typeof(DataColumn)).ToList();
-        Assert.Equal(66, fields.Count);
-        foreach (var f in fields)
-            Assert.Same(clone.Columns[f.Name.Substring("column".Length)], f.GetValue(clone));
+        AssertColumnFieldsBound(table, clone);
         Guid id = Guid.NewGuid();
         Assert.Same(Add(clone, id), clone.FindByImportTemplateID(id));
         Assert.Single(clone.Rows);
@@ -115,7 +95,8 @@ public class ImportDataSetTests
     public void ColumnsFollowTheAddMethodAndRejectValuesOfAnotherType()
     {
         var table = new ImportDataSet().ImportTemplate;
-        Assert.Equal(AddParameters().Select(p => (p.Name, p.ParameterType)),
+        Assert.Equal(typeof(Table).GetMethods().Single(m => m.Name == "AddImportTemplateRow" && m.GetParameters().Length > 1)
+            .GetParameters().Select(p => (p.Name, p.ParameterType)),
             table.Columns.Cast<DataColumn>().Select(c => (c.ColumnName, c.DataType)));
         Row row = Add(table, Guid.NewGuid());
         Assert.Throws<ArgumentException>(() => row["EntityType"] = "not a number");

@@ -3,30 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Xml.Serialization;
 using BRIDATOR.Talrevio.Datasets;
 using Xunit;
+using static DataSetTestHelpers;
 
 public class InvoiceDataSetTests
 {
-    static readonly DateTime Day = new DateTime(2024, 5, 6);
-
-    // Calls the many-parameter Add method with one value per parameter type; `set` overrides by parameter name.
-    static T Add<T>(object table, string method, DataRow parent, params (string Name, object Value)[] set)
-    {
-        var m = table.GetType().GetMethods().Single(x => x.Name == method && x.GetParameters().Length > 1);
-        var args = m.GetParameters().Select(p =>
-        {
-            var o = set.FirstOrDefault(s => s.Name == p.Name);
-            if (o.Name != null) return o.Value;
-            var t = p.ParameterType;
-            return t == typeof(string) ? "X" : t == typeof(bool) ? true : t == typeof(int) ? 7 : t == typeof(decimal) ? 2.5m
-                : t == typeof(DateTime) ? Day : t == typeof(Guid) ? Guid.NewGuid() : (object)parent;
-        }).ToArray();
-        return (T)m.Invoke(table, BindingFlags.DoNotWrapExceptions, null, args, null);
-    }
-
     static InvoiceDataSet.InvoiceTrackRow Track(InvoiceDataSet ds, Guid family)
     {
         var t = (InvoiceDataSet.InvoiceTrackRow)ds.InvoiceTrack.NewRow();
@@ -37,17 +20,14 @@ public class InvoiceDataSetTests
     }
 
     static InvoiceDataSet.InvoiceRow Invoice(InvoiceDataSet ds, DataRow track, Guid id) =>
-        Add<InvoiceDataSet.InvoiceRow>(ds.Invoice, "AddInvoiceRow", track, ("InvoiceID", id), ("CustomsCountryCode", "CA"));
+        CallAdd<InvoiceDataSet.InvoiceRow>(ds.Invoice, "AddInvoiceRow", track, ("InvoiceID", id), ("CustomsCountryCode", "CA"));
 
     static InvoiceDataSet.InvoiceLineRow Line(InvoiceDataSet ds, DataRow invoice, Guid id) =>
-        Add<InvoiceDataSet.InvoiceLineRow>(ds.InvoiceLine, "AddInvoiceLineRow", invoice, ("InvoiceLineID", id));
+        CallAdd<InvoiceDataSet.InvoiceLineRow>(ds.InvoiceLine, "AddInvoiceLineRow", invoice, ("InvoiceLineID", id));
 
     static InvoiceDataSet.TripRow Trip(InvoiceDataSet ds, Guid id)
     {
-        var r = ds.Trip.NewRow();
-        foreach (DataColumn c in ds.Trip.Columns)
-            if (!c.AllowDBNull)
-                r[c] = c.DataType == typeof(string) ? "US" : c.DataType == typeof(Guid) ? Guid.NewGuid() : c.DataType == typeof(DateTime) ? Day : Convert.ChangeType(1, c.DataType);
+        var r = Fill(ds.Trip.NewRow());
         r["TripID"] = id;
         r["TruckNumber"] = "T-42";
         ds.Trip.Rows.Add(r);
@@ -146,7 +126,7 @@ public class InvoiceDataSetTests
         Assert.NotSame(ds.Invoice.AESNumberColumn, invoices.AESNumberColumn);
         var lines = Assert.IsType<InvoiceDataSet.InvoiceLineDataTable>(ds.InvoiceLine.Clone());
         var id = Guid.NewGuid();
-        Assert.Same(Add<InvoiceDataSet.InvoiceLineRow>(lines, "AddInvoiceLineRow", null, ("InvoiceLineID", id)), lines.FindByInvoiceLineID(id));
+        Assert.Same(CallAdd<InvoiceDataSet.InvoiceLineRow>(lines, "AddInvoiceLineRow", null, ("InvoiceLineID", id)), lines.FindByInvoiceLineID(id));
     }
 
     [Fact]
@@ -200,7 +180,7 @@ public class InvoiceDataSetTests
         var id = Guid.NewGuid();
         Invoice(ds, track, id);
         Assert.Throws<ConstraintException>(() => Invoice(ds, track, id));
-        Assert.Throws<ArgumentException>(() => Add<InvoiceDataSet.InvoiceRow>(ds.Invoice, "AddInvoiceRow", track, ("CustomsCountryCode", "USA")));
+        Assert.Throws<ArgumentException>(() => CallAdd<InvoiceDataSet.InvoiceRow>(ds.Invoice, "AddInvoiceRow", track, ("CustomsCountryCode", "USA")));
         Assert.Single(ds.Invoice);
     }
 }

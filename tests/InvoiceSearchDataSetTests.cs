@@ -3,25 +3,15 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using BRIDATOR.Talrevio.Datasets;
 using Xunit;
+using static DataSetTestHelpers;
 
 public class InvoiceSearchDataSetTests
 {
-    // Fills every column that InitClass makes required, so a row can be added.
     static InvoiceSearchDataSet.InvoiceTrackingRow NewFilledRow(InvoiceSearchDataSet.InvoiceTrackingDataTable table, Guid id)
     {
-        var row = table.NewInvoiceTrackingRow();
-        foreach (DataColumn c in table.Columns)
-        {
-            if (c.AllowDBNull) continue;
-            row[c] = c.DataType == typeof(int) ? 1
-                : c.DataType == typeof(bool) ? true
-                : c.DataType == typeof(Guid) ? Guid.NewGuid()
-                : c.DataType == typeof(DateTime) ? new DateTime(2024, 5, 6, 7, 8, 9)
-                : (object)"CA";
-        }
+        var row = Fill(table.NewInvoiceTrackingRow());
         row["InvoiceID"] = id;
         return row;
     }
@@ -88,11 +78,7 @@ public class InvoiceSearchDataSetTests
         var t = new InvoiceSearchDataSet().InvoiceTracking;
         var clone = Assert.IsType<InvoiceSearchDataSet.InvoiceTrackingDataTable>(t.Clone());
         Assert.Equal(86, clone.Columns.Count);
-        var fields = typeof(InvoiceSearchDataSet.InvoiceTrackingDataTable)
-            .GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
-            .Where(f => f.FieldType == typeof(DataColumn)).ToList();
-        Assert.Equal(86, fields.Count);
-        Assert.All(fields, f => Assert.Same(clone.Columns[f.Name.Substring("column".Length)], f.GetValue(clone)));
+        AssertColumnFieldsBound(t, clone);
         var id = Guid.NewGuid();
         clone.Rows.Add(NewFilledRow(clone, id));
         Assert.IsType<InvoiceSearchDataSet.InvoiceTrackingRow>(clone.Rows.Find(id));
@@ -117,8 +103,8 @@ public class InvoiceSearchDataSetTests
         Assert.Equal(id, got["InvoiceID"]);
         Assert.Equal("INV-42", got["InvoiceNumber"]);
         Assert.Equal(12.5m, got["Brokerage"]);
-        Assert.Equal("CA", got["CustomsCountryCode"]);
-        Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9), got["CreatedOn"]);
+        Assert.Equal("X", got["CustomsCountryCode"]);
+        Assert.Equal(Day, got["CreatedOn"]);
         Assert.Equal(row["InvoiceFamilyID"], got["InvoiceFamilyID"]);
         Assert.Equal(DBNull.Value, got["PONumber"]);
     }

@@ -6,33 +6,17 @@ using System.Linq;
 using System.Xml.Serialization;
 using BRIDATOR.Talrevio.Datasets;
 using Xunit;
+using static DataSetTestHelpers;
 
 public class PartyDataSetTests
 {
-    static readonly DateTime When = new DateTime(2024, 5, 6, 7, 8, 9);
+    static PartyDataSet.PartyRow AddFull(PartyDataSet.PartyDataTable t, Guid id) =>
+        CallAdd<PartyDataSet.PartyRow>(t, "AddPartyRow", null, ("PartyID", id));
 
-    // One value per parameter or column type; "s" fits every MaxLength.
-    static object V(Type t, Guid id) =>
-        t == typeof(Guid) ? id : t == typeof(string) ? "s" : t == typeof(int) ? 7 :
-        t == typeof(bool) ? true : t == typeof(DateTime) ? When : t == typeof(decimal) ? (object)1.5m :
-        throw new ArgumentException(t.Name);
-
-    // Calls the real 126-parameter AddPartyRow with one value per parameter type.
-    static PartyDataSet.PartyRow AddFull(PartyDataSet.PartyDataTable t, Guid id)
-    {
-        var m = typeof(PartyDataSet.PartyDataTable).GetMethods()
-            .Single(x => x.Name == "AddPartyRow" && x.GetParameters().Length == 126);
-        var args = m.GetParameters().Select(p => V(p.ParameterType, id)).ToArray();
-        try { return (PartyDataSet.PartyRow)m.Invoke(t, args); }
-        catch (System.Reflection.TargetInvocationException e) { throw e.InnerException; }
-    }
-
-    // Fills every column that refuses null, except the one named in skip.
     static PartyDataSet.PartyRow NewFilled(PartyDataSet.PartyDataTable t, Guid id, string skip = null)
     {
-        var row = t.NewPartyRow();
-        foreach (DataColumn c in t.Columns)
-            if (!c.AllowDBNull && c.ColumnName != skip) row[c] = V(c.DataType, id);
+        var row = Fill(t.NewPartyRow(), skip);
+        row["PartyID"] = id;
         return row;
     }
 
@@ -46,10 +30,10 @@ public class PartyDataSetTests
         var row = AddFull(t, id);
         Assert.Equal(126, row.ItemArray.Length);
         Assert.Equal(id, row["PartyID"]);
-        Assert.Equal("s", row["BRIDATORCode"]);
+        Assert.Equal("X", row["BRIDATORCode"]);
         Assert.Equal(7, row["Type"]);
-        Assert.Equal(When, row["CARMLinkVerificationDate"]);
-        Assert.Equal(1.5m, row["IORPSCLimit"]);
+        Assert.Equal(Day, row["CARMLinkVerificationDate"]);
+        Assert.Equal(2.5m, row["IORPSCLimit"]);
         Assert.Equal(1, t.Count);
         Assert.Same(row, t[0]);
         Assert.Same(row, t.FindByPartyID(id));
