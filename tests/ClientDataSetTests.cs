@@ -85,11 +85,16 @@ public class ClientDataSetTests
     }
 
     [Fact]
-    public void CloneOfEachTableIsTypedAndBindsItsOwnColumns()
+    public void CloneOfTheDataSetAndOfEachTableIsTypedAndBindsItsOwnTablesAndColumns()
     {
         var ds = new ClientDataSet();
         foreach (DataTable t in ds.Tables)
             AssertColumnFieldsBound(t, t.Clone());
+        // GetChanges and Copy clone the DataSet: its table properties give the clone's tables and rows.
+        var changes = (ClientDataSet)Filled().GetChanges();
+        Assert.Equal("Acme", Assert.Single(changes.Client)["Name"]);
+        foreach (DataTable t in changes.Tables)
+            AssertColumnFieldsBound(t, t);
     }
 
     [Fact]

@@ -45,11 +45,36 @@ namespace BRIDATOR.Talrevio.Datasets {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            ClientDataSet cln = ((ClientDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
             stream.Position = 0;
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        internal void InitVars() {
+            this.tableProduct = ((ProductDataTable)(base.Tables["Product"]));
+            if ((this.tableProduct != null)) {
+                this.tableProduct.InitVars();
+            }
+            this.tableClient = ((ClientDataTable)(base.Tables["Client"]));
+            if ((this.tableClient != null)) {
+                this.tableClient.InitVars();
+            }
+            this.tableClientParty = ((ClientPartyDataTable)(base.Tables["ClientParty"]));
+            if ((this.tableClientParty != null)) {
+                this.tableClientParty.InitVars();
+            }
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
