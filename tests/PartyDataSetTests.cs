@@ -79,8 +79,9 @@ public class PartyDataSetTests
     [Fact]
     public void CloneGivesATypedTableWithItsOwnColumnsBound()
     {
-        var t = new PartyDataSet().Party;
-        AddFull(t, Guid.NewGuid());
+        var ds = new PartyDataSet();
+        var t = ds.Party;
+        var first = AddFull(t, Guid.NewGuid());
         var c = Assert.IsType<PartyDataSet.PartyDataTable>(t.Clone());
         Assert.Equal(0, c.Count);
         Assert.Equal(126, c.Columns.Count);
@@ -90,6 +91,11 @@ public class PartyDataSetTests
         var id = Guid.NewGuid();
         AddFull(c, id);
         Assert.NotNull(c.FindByPartyID(id));
+
+        var copy = Assert.IsType<PartyDataSet>(ds.Copy());
+        Assert.Same(copy.Tables["Party"], copy.Party);
+        Assert.Equal(first.ItemArray, copy.Party.FindByPartyID((Guid)first["PartyID"]).ItemArray);
+        AssertColumnFieldsBound(t, copy.Party);
     }
 
     [Fact]
