@@ -113,6 +113,20 @@ public class XPFileDataSetTests
     }
 
     [Fact]
+    public void CopiedDataSetShowsItsOwnTablesAndColumns()
+    {
+        var ds = new XPFileDataSet();
+        AddUS(ds, AddFile(ds, Guid.NewGuid()));
+        var copy = (XPFileDataSet)ds.Copy();
+
+        Assert.Same(copy.Tables["XPFile"], copy.XPFile);
+        Assert.Same(copy.Tables["XPFileDISSend"], copy.XPFileDISSend);
+        Assert.Equal(1, copy.XPFileUS.Count);
+        DataSetTestHelpers.AssertColumnFieldsBound(ds.XPFileUS, copy.XPFileUS);
+        DataSetTestHelpers.AssertColumnFieldsBound(ds.XPFileDISSend, copy.XPFileDISSend);
+    }
+
+    [Fact]
     public void TypedTableSchemaAddsTheDataSetSchemaOnce()
     {
         var xs = new XmlSchemaSet();

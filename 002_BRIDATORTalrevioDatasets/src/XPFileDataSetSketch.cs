@@ -49,6 +49,18 @@ namespace BRIDATOR.Talrevio.Datasets
         }
 
         [DebuggerNonUserCode()]
+        public override DataSet Clone()
+        {
+            XPFileDataSet cln = ((XPFileDataSet)(base.Clone()));
+            cln.tableXPFile = ((XPFileDataTable)(cln.Tables["XPFile"]));
+            cln.tableXPFileUS = ((XPFileUSDataTable)(cln.Tables["XPFileUS"]));
+            cln.tableXPFileUS.InitVars();
+            cln.tableXPFileDISSend = ((XPFileDISSendDataTable)(cln.Tables["XPFileDISSend"]));
+            cln.tableXPFileDISSend.InitVars();
+            return cln;
+        }
+
+        [DebuggerNonUserCode()]
         protected override System.Xml.Schema.XmlSchema GetSchemaSerializable()
         {
             System.IO.MemoryStream stream = new System.IO.MemoryStream();
