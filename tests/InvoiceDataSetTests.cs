@@ -130,6 +130,16 @@ public class InvoiceDataSetTests
     }
 
     [Fact]
+    public void CopyOfTheDataSetKeepsItsRowsInItsTypedTables()
+    {
+        Guid inv = Guid.NewGuid(), line = Guid.NewGuid(), trip = Guid.NewGuid();
+        var copy = Assert.IsType<InvoiceDataSet>(Filled(inv, line, trip).Copy());
+        AssertFilled(copy, inv, line, trip);
+        AssertColumnFieldsBound(copy.Invoice, copy.Invoice);
+        AssertColumnFieldsBound(copy.InvoiceLine, copy.InvoiceLine);
+    }
+
+    [Fact]
     public void TripRowsAddedThroughNewRowKeepTheSchemaRules()
     {
         var ds = new InvoiceDataSet();

@@ -58,11 +58,30 @@ namespace BRIDATOR.Talrevio.Datasets {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            InvoiceDataSet cln = ((InvoiceDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
             stream.Position = 0;
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        internal void InitVars() {
+            this.tableInvoiceTrack = ((InvoiceTrackDataTable)(base.Tables["InvoiceTrack"]));
+            this.tableInvoice = ((InvoiceDataTable)(base.Tables["Invoice"]));
+            this.tableInvoice.InitVars();
+            this.tableInvoiceLine = ((InvoiceLineDataTable)(base.Tables["InvoiceLine"]));
+            this.tableInvoiceLine.InitVars();
+            this.tableTrip = ((TripDataTable)(base.Tables["Trip"]));
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
