@@ -86,6 +86,18 @@ public class InvoiceSearchDataSetTests
     }
 
     [Fact]
+    public void CopyOfTheDataSetGivesItsOwnTypedTable()
+    {
+        var ds = new InvoiceSearchDataSet();
+        var id = Guid.NewGuid();
+        ds.InvoiceTracking.Rows.Add(NewFilledRow(ds.InvoiceTracking, id));
+        var copy = Assert.IsType<InvoiceSearchDataSet>(ds.Copy());
+        Assert.Same(copy.Tables["InvoiceTracking"], copy.InvoiceTracking);
+        AssertColumnFieldsBound(ds.InvoiceTracking, copy.InvoiceTracking);
+        Assert.IsType<InvoiceSearchDataSet.InvoiceTrackingRow>(copy.InvoiceTracking.Rows.Find(id));
+    }
+
+    [Fact]
     public void XmlWithSchemaReadsBackIntoANewDataSet()
     {
         var ds = new InvoiceSearchDataSet();

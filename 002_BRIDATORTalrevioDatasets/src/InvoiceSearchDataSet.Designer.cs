@@ -35,6 +35,23 @@ namespace BRIDATOR.Talrevio.Datasets {
             base.Tables.Add(this.tableInvoiceTracking);
         }
         
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            InvoiceSearchDataSet cln = ((InvoiceSearchDataSet)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        internal void InitVars() {
+            this.tableInvoiceTracking = ((InvoiceTrackingDataTable)(base.Tables["InvoiceTracking"]));
+            if ((this.tableInvoiceTracking != null)) {
+                this.tableInvoiceTracking.InitVars();
+            }
+        }
+        
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
         public delegate void InvoiceTrackingRowChangeEventHandler(object sender, InvoiceTrackingRowChangeEvent e);
         
