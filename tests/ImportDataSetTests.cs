@@ -57,13 +57,19 @@ public class ImportDataSetTests
     [Fact]
     public void CloneIsATypedTableWithItsOwnColumnsBound()
     {
-        var table = new ImportDataSet().ImportTemplate;
-        Add(table, Guid.NewGuid());
+        var ds = new ImportDataSet();
+        var table = ds.ImportTemplate;
+        Row first = Add(table, Guid.NewGuid());
         var clone = Assert.IsType<Table>(table.Clone());
         AssertColumnFieldsBound(table, clone);
         Guid id = Guid.NewGuid();
         Assert.Same(Add(clone, id), clone.FindByImportTemplateID(id));
         Assert.Single(clone.Rows);
+
+        var copy = Assert.IsType<ImportDataSet>(ds.Copy());
+        Assert.Same(copy.Tables["ImportTemplate"], copy.ImportTemplate);
+        Assert.Equal(first.ItemArray, copy.ImportTemplate.FindByImportTemplateID((Guid)first["ImportTemplateID"]).ItemArray);
+        AssertColumnFieldsBound(table, copy.ImportTemplate);
     }
 
     [Fact]

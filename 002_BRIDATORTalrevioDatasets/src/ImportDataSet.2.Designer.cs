@@ -25,6 +25,15 @@ namespace BRIDATOR.Talrevio.Datasets {
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
+        public override global::System.Data.DataSet Clone() {
+            ImportDataSet cln = ((ImportDataSet)(base.Clone()));
+            cln.tableImportTemplate = ((ImportTemplateDataTable)(cln.Tables["ImportTemplate"]));
+            cln.tableImportTemplate.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "18.0.0.0")]
         private void InitClass() {
             this.DataSetName = "ImportDataSet";
             this.Namespace = "http://tempuri.org/ImportDataSet.xsd";
