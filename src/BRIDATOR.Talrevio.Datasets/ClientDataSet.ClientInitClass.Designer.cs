@@ -1,15 +1,8 @@
-using System;
-using System.ComponentModel;
-using System.CodeDom.Compiler;
-using System.Data;
-using System.Diagnostics;
-using System.Xml.Serialization;
-
 namespace BRIDATOR.Talrevio.Datasets {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    public partial class ClientDataSet : System.Data.DataSet {
+    public partial class ClientDataSet : global::System.Data.DataSet {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class ClientDataTable : global::System.Data.TypedTableBase<ClientRow> {
@@ -406,4 +399,3 @@ namespace BRIDATOR.Talrevio.Datasets {
         }
     }
 }
-#pragma warning restore 1591

@@ -192,5 +192,3 @@ namespace BRIDATOR.Talrevio.Datasets {
         }
     }
 }
-
-#pragma warning restore 1591

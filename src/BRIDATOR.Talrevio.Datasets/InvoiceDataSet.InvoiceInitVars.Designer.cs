@@ -262,4 +262,3 @@ namespace BRIDATOR.Talrevio.Datasets {
         }
     }
 }
-#pragma warning restore 1591

@@ -240,4 +240,3 @@ namespace BRIDATOR.Talrevio.Datasets
         }
     }
 }
-#pragma warning restore 1591

@@ -1,6 +1,4 @@
 namespace BRIDATOR.Talrevio.Datasets {
-    using System;
-
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
@@ -627,5 +625,3 @@ namespace BRIDATOR.Talrevio.Datasets {
         }
     }
 }
-
-#pragma warning restore 1591
