@@ -562,10 +562,10 @@ namespace BRIDATOR.Talrevio.Datasets {
                 this.columnUSEMPResetOnCopy.AllowDBNull = false;
                 this.columnIsUSIOR.AllowDBNull = false;
                 this.columnIsCAIOR.AllowDBNull = false;
-                // 2147483647 is Int32.MaxValue, so CACBorderDocsTo is in practice unlimited. Bridator
+                // int.MaxValue leaves CACBorderDocsTo in practice unlimited. Bridator
                 // sibling border-docs columns are capped at 500, so a value copied from this one
                 // may not fit them.
-                this.columnCACBorderDocsTo.MaxLength = 2147483647;
+                this.columnCACBorderDocsTo.MaxLength = int.MaxValue;
                 this.columnUSCBorderDocsTo.MaxLength = 500;
                 this.columnIsAESParty.AllowDBNull = false;
                 // AESLicenseNumber is capped at 8 characters.

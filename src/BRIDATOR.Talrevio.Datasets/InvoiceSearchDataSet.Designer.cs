@@ -563,7 +563,7 @@ namespace BRIDATOR.Talrevio.Datasets {
                 this.columnPONumber.MaxLength = 35;
                 this.columnAESITN.MaxLength = 20;
                 this.columnInvoiceType.AllowDBNull = false;
-                this.columnFDANotificationEmail.MaxLength = 2147483647;
+                this.columnFDANotificationEmail.MaxLength = int.MaxValue;
                 this.columnPreSettlerClientIDs.MaxLength = 50;
                 this.columnSource.AllowDBNull = false;
                 this.columnCreatedByClientID.AllowDBNull = false;
